@@ -1,0 +1,112 @@
+namespace SCANNERLib {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Value 16 is TypeLibTypeFlags.FHidden. It hides the helper delegate from type browsers but
+    /// does not change how it marshals.
+    /// </summary>
+    [TypeLibTypeAttribute(((System.Int16)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DScannerEvents_ClickEventHandler();
+    
+    [TypeLibTypeAttribute(((System.Int16)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DScannerEvents_DblClickEventHandler();
+    
+    [TypeLibTypeAttribute(((System.Int16)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DScannerEvents_MouseDownEventHandler(
+                short Button, 
+                short Shift,
+                [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x,
+                [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [TypeLibTypeAttribute(((System.Int16)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DScannerEvents_MouseMoveEventHandler(
+                short Button, 
+                short Shift,
+                [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x,
+                [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y
+                );
+    
+    [TypeLibTypeAttribute(((System.Int16)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DScannerEvents_MouseUpEventHandler(
+                short Button, 
+                short Shift,
+                [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x,
+                [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y
+                );
+    
+    [TypeLibTypeAttribute(((System.Int16)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DScannerEvents_EndScanEventHandler();
+    
+    [TypeLibTypeAttribute(((System.Int16)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DScannerEvents_OCRRecognizedEventHandler(bool bSuccess);
+    
+    [ComImport()]
+    [TypeLib​Type(((short)(4096)))]
+    [Guid("D1913FC4-615F-448D-A78D-1921405C63AC")]
+    [InterfaceType(((short)(2)))]
+    public interface _DScannerEvents {
+        
+        /// <summary>
+        /// -600, -601 and -605 to -607 are the standard OLE stock event DISPIDs for Click,
+        /// DblClick, MouseDown, MouseMove and MouseUp. Renumbering them stops those events from
+        /// arriving.
+        /// </summary>
+        [DispId(-600)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Click();
+        
+        [DispId(-601)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void DblClick();
+        
+        [DispId(-605)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseDown(
+                short Button, 
+                short Shift,
+                [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x,
+                [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [DispId(-606)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseMove(
+                short Button, 
+                short Shift,
+                [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x,
+                [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [DispId(-607)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseUp(
+                short Button, 
+                short Shift,                
+                [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x,
+                [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y
+                );
+        
+        /// <summary>
+        /// Custom event DISPIDs 1 and 2 are defined by the control's type library. They must stay
+        /// in step with it.
+        /// </summary>
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void EndScan();
+        
+        /// <summary>
+        /// bSuccess is false when text recognition on the scanned page failed.
+        /// </summary>
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OCRRecognized(bool bSuccess);
+    }
+}
