@@ -98,4 +98,200 @@ namespace SCANNERLib
             }
         }
     }
+
+    /// <summary>
+    /// Connects _DScannerEvents_SinkHelper objects to the control's _DScannerEvents connection
+    /// point: one sink for each handler added, unadvised again when that handler is removed.
+    /// </summary>
+    internal sealed class _DScannerEvents_EventProvider : _DScannerEvents_Event, System.IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Collections.Generic.List<_DScannerEvents_SinkHelper> m_aEventSinkHelpers = new System.Collections.Generic.List<_DScannerEvents_SinkHelper>();
+
+        public _DScannerEvents_EventProvider(object pointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer;
+        }
+
+        /// <summary>
+        /// The connection point is looked up on the first subscription, not when the provider is
+        /// created.
+        /// </summary>
+        private void Advise(_DScannerEvents_SinkHelper helper)
+        {
+            if (m_ConnectionPoint == null)
+            {
+                System.Guid iid = typeof(_DScannerEvents).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
+            }
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            m_aEventSinkHelpers.Add(helper);
+        }
+
+        /// <summary>
+        /// A handler that was never added matches no sink, and nothing changes.
+        /// </summary>
+        private void Unadvise(System.Predicate<_DScannerEvents_SinkHelper> match)
+        {
+            int index = m_aEventSinkHelpers.FindIndex(match);
+            if (index >= 0)
+            {
+                m_ConnectionPoint.Unadvise(m_aEventSinkHelpers[index].m_dwCookie);
+                m_aEventSinkHelpers.RemoveAt(index);
+            }
+        }
+
+        public event _DScannerEvents_ClickEventHandler Click
+        {
+            add
+            {
+                lock (this)
+                {
+                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
+                    helper.m_ClickDelegate = value;
+                    Advise(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    Unadvise(helper => helper.m_ClickDelegate != null && helper.m_ClickDelegate.Equals(value));
+                }
+            }
+        }
+
+        public event _DScannerEvents_DblClickEventHandler DblClick
+        {
+            add
+            {
+                lock (this)
+                {
+                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
+                    helper.m_DblClickDelegate = value;
+                    Advise(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    Unadvise(helper => helper.m_DblClickDelegate != null && helper.m_DblClickDelegate.Equals(value));
+                }
+            }
+        }
+
+        public event _DScannerEvents_MouseDownEventHandler MouseDown
+        {
+            add
+            {
+                lock (this)
+                {
+                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
+                    helper.m_MouseDownDelegate = value;
+                    Advise(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    Unadvise(helper => helper.m_MouseDownDelegate != null && helper.m_MouseDownDelegate.Equals(value));
+                }
+            }
+        }
+
+        public event _DScannerEvents_MouseMoveEventHandler MouseMove
+        {
+            add
+            {
+                lock (this)
+                {
+                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
+                    helper.m_MouseMoveDelegate = value;
+                    Advise(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    Unadvise(helper => helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate.Equals(value));
+                }
+            }
+        }
+
+        public event _DScannerEvents_MouseUpEventHandler MouseUp
+        {
+            add
+            {
+                lock (this)
+                {
+                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
+                    helper.m_MouseUpDelegate = value;
+                    Advise(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    Unadvise(helper => helper.m_MouseUpDelegate != null && helper.m_MouseUpDelegate.Equals(value));
+                }
+            }
+        }
+
+        public event _DScannerEvents_EndScanEventHandler EndScan
+        {
+            add
+            {
+                lock (this)
+                {
+                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
+                    helper.m_EndScanDelegate = value;
+                    Advise(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    Unadvise(helper => helper.m_EndScanDelegate != null && helper.m_EndScanDelegate.Equals(value));
+                }
+            }
+        }
+
+        public event _DScannerEvents_OCRRecognizedEventHandler OCRRecognized
+        {
+            add
+            {
+                lock (this)
+                {
+                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
+                    helper.m_OCRRecognizedDelegate = value;
+                    Advise(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    Unadvise(helper => helper.m_OCRRecognizedDelegate != null && helper.m_OCRRecognizedDelegate.Equals(value));
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            lock (this)
+            {
+                foreach (_DScannerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                m_aEventSinkHelpers.Clear();
+            }
+        }
+    }
 }

@@ -4,19 +4,12 @@ namespace SCANNERLib {
     using System.Runtime.InteropServices;
     
     
-    /// <summary>
-    /// Value 16 is TypeLibTypeFlags.FHidden. It hides the helper delegate from type browsers but
-    /// does not change how it marshals.
-    /// </summary>
-    [TypeLibTypeAttribute(((System.Int16)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DScannerEvents_ClickEventHandler();
     
-    [TypeLibTypeAttribute(((System.Int16)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DScannerEvents_DblClickEventHandler();
     
-    [TypeLibTypeAttribute(((System.Int16)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DScannerEvents_MouseDownEventHandler(
                 short Button, 
@@ -24,7 +17,6 @@ namespace SCANNERLib {
                 [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x,
                 [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
     
-    [TypeLibTypeAttribute(((System.Int16)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DScannerEvents_MouseMoveEventHandler(
                 short Button, 
@@ -33,7 +25,6 @@ namespace SCANNERLib {
                 [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y
                 );
     
-    [TypeLibTypeAttribute(((System.Int16)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DScannerEvents_MouseUpEventHandler(
                 short Button, 
@@ -42,11 +33,9 @@ namespace SCANNERLib {
                 [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y
                 );
     
-    [TypeLibTypeAttribute(((System.Int16)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DScannerEvents_EndScanEventHandler();
     
-    [TypeLibTypeAttribute(((System.Int16)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DScannerEvents_OCRRecognizedEventHandler(bool bSuccess);
     
@@ -108,5 +97,30 @@ namespace SCANNERLib {
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OCRRecognized(bool bSuccess);
+    }
+    
+    /// <summary>
+    /// The managed events of _DScannerEvents. Subscribing through this interface on a COM object
+    /// makes the runtime create a _DScannerEvents_EventProvider, which connects sinks to the
+    /// control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DScannerEvents), typeof(_DScannerEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(((short)(16)))]
+    public interface _DScannerEvents_Event {
+        
+        event _DScannerEvents_ClickEventHandler Click;
+        
+        event _DScannerEvents_DblClickEventHandler DblClick;
+        
+        event _DScannerEvents_MouseDownEventHandler MouseDown;
+        
+        event _DScannerEvents_MouseMoveEventHandler MouseMove;
+        
+        event _DScannerEvents_MouseUpEventHandler MouseUp;
+        
+        event _DScannerEvents_EndScanEventHandler EndScan;
+        
+        event _DScannerEvents_OCRRecognizedEventHandler OCRRecognized;
     }
 }

@@ -482,5 +482,23 @@ namespace SCANNERLib {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        /// <summary>
+        /// The events of _DScannerEvents_Event; the runtime connects their handlers to the native
+        /// control through _DScannerEvents_EventProvider.
+        /// </summary>
+        public virtual extern event _DScannerEvents_ClickEventHandler Click;
+        
+        public virtual extern event _DScannerEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _DScannerEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _DScannerEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _DScannerEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _DScannerEvents_EndScanEventHandler EndScan;
+        
+        public virtual extern event _DScannerEvents_OCRRecognizedEventHandler OCRRecognized;
     }
 }
