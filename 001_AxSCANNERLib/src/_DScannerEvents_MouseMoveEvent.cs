@@ -1,0 +1,26 @@
+namespace AxSCANNERLib{
+    /// <summary>
+    /// _DScannerEvents_MouseMoveEvent carries the arguments of the MouseMove event.
+    /// </summary>
+    public class _DScannerEvents_MouseMoveEvent {
+
+        /// <summary>
+        /// Public fields rather than properties, as the control passed them: the mouse button and
+        /// shift state as 16-bit values, the position in pixels.
+        /// </summary>
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        /// <summary>
+        /// Holds only the values passed by the control's MouseMove notification.
+        /// </summary>
+        public _DScannerEvents_MouseMoveEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+}
