@@ -120,13 +120,16 @@ namespace SCANNERLib
         /// </summary>
         private void Advise(_DScannerEvents_SinkHelper helper)
         {
-            if (m_ConnectionPoint == null)
+            lock (this)
             {
-                System.Guid iid = typeof(_DScannerEvents).GUID;
-                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
+                if (m_ConnectionPoint == null)
+                {
+                    System.Guid iid = typeof(_DScannerEvents).GUID;
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
+                }
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                m_aEventSinkHelpers.Add(helper);
             }
-            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-            m_aEventSinkHelpers.Add(helper);
         }
 
         /// <summary>
@@ -134,152 +137,57 @@ namespace SCANNERLib
         /// </summary>
         private void Unadvise(System.Predicate<_DScannerEvents_SinkHelper> match)
         {
-            int index = m_aEventSinkHelpers.FindIndex(match);
-            if (index >= 0)
+            lock (this)
             {
-                m_ConnectionPoint.Unadvise(m_aEventSinkHelpers[index].m_dwCookie);
-                m_aEventSinkHelpers.RemoveAt(index);
+                int index = m_aEventSinkHelpers.FindIndex(match);
+                if (index >= 0)
+                {
+                    m_ConnectionPoint.Unadvise(m_aEventSinkHelpers[index].m_dwCookie);
+                    m_aEventSinkHelpers.RemoveAt(index);
+                }
             }
         }
 
         public event _DScannerEvents_ClickEventHandler Click
         {
-            add
-            {
-                lock (this)
-                {
-                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
-                    helper.m_ClickDelegate = value;
-                    Advise(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    Unadvise(helper => helper.m_ClickDelegate != null && helper.m_ClickDelegate.Equals(value));
-                }
-            }
+            add { Advise(new _DScannerEvents_SinkHelper { m_ClickDelegate = value }); }
+            remove { Unadvise(helper => helper.m_ClickDelegate != null && helper.m_ClickDelegate.Equals(value)); }
         }
 
         public event _DScannerEvents_DblClickEventHandler DblClick
         {
-            add
-            {
-                lock (this)
-                {
-                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
-                    helper.m_DblClickDelegate = value;
-                    Advise(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    Unadvise(helper => helper.m_DblClickDelegate != null && helper.m_DblClickDelegate.Equals(value));
-                }
-            }
+            add { Advise(new _DScannerEvents_SinkHelper { m_DblClickDelegate = value }); }
+            remove { Unadvise(helper => helper.m_DblClickDelegate != null && helper.m_DblClickDelegate.Equals(value)); }
         }
 
         public event _DScannerEvents_MouseDownEventHandler MouseDown
         {
-            add
-            {
-                lock (this)
-                {
-                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
-                    helper.m_MouseDownDelegate = value;
-                    Advise(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    Unadvise(helper => helper.m_MouseDownDelegate != null && helper.m_MouseDownDelegate.Equals(value));
-                }
-            }
+            add { Advise(new _DScannerEvents_SinkHelper { m_MouseDownDelegate = value }); }
+            remove { Unadvise(helper => helper.m_MouseDownDelegate != null && helper.m_MouseDownDelegate.Equals(value)); }
         }
 
         public event _DScannerEvents_MouseMoveEventHandler MouseMove
         {
-            add
-            {
-                lock (this)
-                {
-                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
-                    helper.m_MouseMoveDelegate = value;
-                    Advise(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    Unadvise(helper => helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate.Equals(value));
-                }
-            }
+            add { Advise(new _DScannerEvents_SinkHelper { m_MouseMoveDelegate = value }); }
+            remove { Unadvise(helper => helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate.Equals(value)); }
         }
 
         public event _DScannerEvents_MouseUpEventHandler MouseUp
         {
-            add
-            {
-                lock (this)
-                {
-                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
-                    helper.m_MouseUpDelegate = value;
-                    Advise(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    Unadvise(helper => helper.m_MouseUpDelegate != null && helper.m_MouseUpDelegate.Equals(value));
-                }
-            }
+            add { Advise(new _DScannerEvents_SinkHelper { m_MouseUpDelegate = value }); }
+            remove { Unadvise(helper => helper.m_MouseUpDelegate != null && helper.m_MouseUpDelegate.Equals(value)); }
         }
 
         public event _DScannerEvents_EndScanEventHandler EndScan
         {
-            add
-            {
-                lock (this)
-                {
-                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
-                    helper.m_EndScanDelegate = value;
-                    Advise(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    Unadvise(helper => helper.m_EndScanDelegate != null && helper.m_EndScanDelegate.Equals(value));
-                }
-            }
+            add { Advise(new _DScannerEvents_SinkHelper { m_EndScanDelegate = value }); }
+            remove { Unadvise(helper => helper.m_EndScanDelegate != null && helper.m_EndScanDelegate.Equals(value)); }
         }
 
         public event _DScannerEvents_OCRRecognizedEventHandler OCRRecognized
         {
-            add
-            {
-                lock (this)
-                {
-                    _DScannerEvents_SinkHelper helper = new _DScannerEvents_SinkHelper();
-                    helper.m_OCRRecognizedDelegate = value;
-                    Advise(helper);
-                }
-            }
-            remove
-            {
-                lock (this)
-                {
-                    Unadvise(helper => helper.m_OCRRecognizedDelegate != null && helper.m_OCRRecognizedDelegate.Equals(value));
-                }
-            }
+            add { Advise(new _DScannerEvents_SinkHelper { m_OCRRecognizedDelegate = value }); }
+            remove { Unadvise(helper => helper.m_OCRRecognizedDelegate != null && helper.m_OCRRecognizedDelegate.Equals(value)); }
         }
 
         public void Dispose()
