@@ -40,9 +40,9 @@ namespace SCANNERLib {
     public delegate void _DScannerEvents_OCRRecognizedEventHandler(bool bSuccess);
     
     [ComImport()]
-    [TypeLib​Type(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("D1913FC4-615F-448D-A78D-1921405C63AC")]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DScannerEvents {
         
         /// <summary>
@@ -106,7 +106,7 @@ namespace SCANNERLib {
     /// </summary>
     [ComEventInterface(typeof(_DScannerEvents), typeof(_DScannerEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DScannerEvents_Event {
         
         event _DScannerEvents_ClickEventHandler Click;

@@ -9,7 +9,7 @@ namespace SCANNERLib
     /// values, not member order or names, must match the control's type library. Changing a DispId
     /// silently routes a call to a different method.
     /// </summary>
-    [ComImport, TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("280E4435-54EE-402D-B86C-ED3AC662AD0D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("280E4435-54EE-402D-B86C-ED3AC662AD0D")]
     public interface _DScanner
     {
         /// <summary>
