@@ -20,21 +20,13 @@ namespace SCANNERLib
         public _DScannerEvents_DblClickEventHandler m_DblClickDelegate;
         public _DScannerEvents_ClickEventHandler m_ClickDelegate;
 
-        public int m_dwCookie = 0;
+        public int m_dwCookie;
 
         /// <summary>
         /// Internal, so only code in this assembly can create a sink.
         /// </summary>
         internal _DScannerEvents_SinkHelper()
         {
-            m_dwCookie = 0;
-            m_OCRRecognizedDelegate = null;
-            m_EndScanDelegate = null;
-            m_MouseUpDelegate = null;
-            m_MouseMoveDelegate = null;
-            m_MouseDownDelegate = null;
-            m_DblClickDelegate = null;
-            m_ClickDelegate = null;
         }
 
         public void OCRRecognized(bool recognized)
