@@ -43,7 +43,7 @@ namespace AxSCANNERLib {
         /// Returns the attached control, or throws for the named method while none is attached.
         /// </summary>
         private SCANNERLib._DScanner Ocx(string methodName) {
-            if ((this.ocx == null)) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(methodName, System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             return this.ocx;
@@ -406,7 +406,7 @@ namespace AxSCANNERLib {
                 this.eventMulticaster = new AxScannerEventMulticaster(this);
                 this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SCANNERLib._DScannerEvents));
             }
-            catch (System.Exception ) {
+            catch (System.Exception) {
             }
         }
 
@@ -414,15 +414,15 @@ namespace AxSCANNERLib {
             try {
                 this.cookie.Disconnect();
             }
-            catch (System.Exception ) {
+            catch (System.Exception) {
             }
         }
 
         protected override void AttachInterfaces() {
             try {
-                this.ocx = ((SCANNERLib._DScanner)(this.GetOcx()));
+                this.ocx = (SCANNERLib._DScanner)this.GetOcx();
             }
-            catch (System.Exception ) {
+            catch (System.Exception) {
             }
         }
 
@@ -430,43 +430,43 @@ namespace AxSCANNERLib {
         /// Called by AxScannerEventMulticaster; an event with no subscribers is dropped.
         /// </summary>
         internal void RaiseOnClickEvent(object sender, System.EventArgs e) {
-            if ((this.ClickEvent != null)) {
+            if (this.ClickEvent != null) {
                 this.ClickEvent(sender, e);
             }
         }
 
         internal void RaiseOnDblClick(object sender, System.EventArgs e) {
-            if ((this.DblClick != null)) {
+            if (this.DblClick != null) {
                 this.DblClick(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, AxSCANNERLib._DScannerEvents_MouseDownEvent e) {
-            if ((this.MouseDownEvent != null)) {
+            if (this.MouseDownEvent != null) {
                 this.MouseDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, AxSCANNERLib._DScannerEvents_MouseMoveEvent e) {
-            if ((this.MouseMoveEvent != null)) {
+            if (this.MouseMoveEvent != null) {
                 this.MouseMoveEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, AxSCANNERLib._DScannerEvents_MouseUpEvent e) {
-            if ((this.MouseUpEvent != null)) {
+            if (this.MouseUpEvent != null) {
                 this.MouseUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnEndScan(object sender, System.EventArgs e) {
-            if ((this.EndScan != null)) {
+            if (this.EndScan != null) {
                 this.EndScan(sender, e);
             }
         }
 
         internal void RaiseOnOCRRecognized(object sender, AxSCANNERLib._DScannerEvents_OCRRecognizedEvent e) {
-            if ((this.OCRRecognized != null)) {
+            if (this.OCRRecognized != null) {
                 this.OCRRecognized(sender, e);
             }
         }
