@@ -1,7 +1,4 @@
-// ReSharper disable PartialTypeWithSinglePart
 // ReSharper disable InconsistentNaming
-// ReSharper disable PartialMethodWithSinglePart
-#pragma warning disable 108
 // ReSharper disable RedundantNameQualifier
 
 using System;
@@ -60,7 +57,7 @@ namespace AxSCANNERLib {
         /// <param name="shift">A short.</param>
         /// <param name="x">An int.</param>
         /// <param name="y">An int.</param>
-        public virtual void MouseUp(System.Int16 button,System.Int16 shift,int x,int y) {
+        public virtual void MouseUp(short button, short shift, int x, int y) {
             // Wrap original args into ActiveX independent event args class.
             AxSCANNERLib._DScannerEvents_MouseUpEvent e = new AxSCANNERLib._DScannerEvents_MouseUpEvent(button, shift, x, y);
             // Raise original event.
@@ -74,7 +71,7 @@ namespace AxSCANNERLib {
         /// <param name="shift">A short.</param>
         /// <param name="x">An int.</param>
         /// <param name="y">An int.</param>
-        public virtual void MouseMove(System.Int16 button,System.Int16 shift,int x,int y) {
+        public virtual void MouseMove(short button, short shift, int x, int y) {
             // Wrap original args into ActiveX independent event args class.
             AxSCANNERLib._DScannerEvents_MouseMoveEvent e = new AxSCANNERLib._DScannerEvents_MouseMoveEvent(button, shift, x, y);
             // Raise original event.
@@ -88,7 +85,7 @@ namespace AxSCANNERLib {
         /// <param name="shift">A short.</param>
         /// <param name="x">An int.</param>
         /// <param name="y">An int.</param>
-        public virtual void MouseDown(System.Int16 button,System.Int16 shift,int x,int y) {
+        public virtual void MouseDown(short button, short shift, int x, int y) {
             // Wrap original args into ActiveX independent event args class.
             AxSCANNERLib._DScannerEvents_MouseDownEvent e = new AxSCANNERLib._DScannerEvents_MouseDownEvent(button, shift, x, y);
             // Raise original event.
