@@ -34,20 +34,14 @@ namespace AxSCANNERLib {
         /// </summary>
         /// <param name="bSuccess">A bool.</param>
         public virtual void OCRRecognized(bool bSuccess) {
-            // Wrap original args into ActiveX independent event args class.
-            AxSCANNERLib._DScannerEvents_OCRRecognizedEvent e = new AxSCANNERLib._DScannerEvents_OCRRecognizedEvent(bSuccess);
-            // Raise original event.
-            parent.RaiseOnOCRRecognized(parent, e);
+            parent.RaiseOnOCRRecognized(parent, new AxSCANNERLib._DScannerEvents_OCRRecognizedEvent(bSuccess));
         }
 
         /// <summary>
         /// Delegates EndScan event
         /// </summary>
         public virtual void EndScan() {
-            // Wrap original args into ActiveX independent event args class.
-            System.EventArgs e = new System.EventArgs();
-            // Raise original event.
-            parent.RaiseOnEndScan(parent, e);
+            parent.RaiseOnEndScan(parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -58,10 +52,7 @@ namespace AxSCANNERLib {
         /// <param name="x">An int.</param>
         /// <param name="y">An int.</param>
         public virtual void MouseUp(short button, short shift, int x, int y) {
-            // Wrap original args into ActiveX independent event args class.
-            AxSCANNERLib._DScannerEvents_MouseUpEvent e = new AxSCANNERLib._DScannerEvents_MouseUpEvent(button, shift, x, y);
-            // Raise original event.
-            parent.RaiseOnMouseUpEvent(parent, e);
+            parent.RaiseOnMouseUpEvent(parent, new AxSCANNERLib._DScannerEvents_MouseUpEvent(button, shift, x, y));
         }
 
         /// <summary>
@@ -72,10 +63,7 @@ namespace AxSCANNERLib {
         /// <param name="x">An int.</param>
         /// <param name="y">An int.</param>
         public virtual void MouseMove(short button, short shift, int x, int y) {
-            // Wrap original args into ActiveX independent event args class.
-            AxSCANNERLib._DScannerEvents_MouseMoveEvent e = new AxSCANNERLib._DScannerEvents_MouseMoveEvent(button, shift, x, y);
-            // Raise original event.
-            parent.RaiseOnMouseMoveEvent(parent, e);
+            parent.RaiseOnMouseMoveEvent(parent, new AxSCANNERLib._DScannerEvents_MouseMoveEvent(button, shift, x, y));
         }
 
         /// <summary>
@@ -86,30 +74,21 @@ namespace AxSCANNERLib {
         /// <param name="x">An int.</param>
         /// <param name="y">An int.</param>
         public virtual void MouseDown(short button, short shift, int x, int y) {
-            // Wrap original args into ActiveX independent event args class.
-            AxSCANNERLib._DScannerEvents_MouseDownEvent e = new AxSCANNERLib._DScannerEvents_MouseDownEvent(button, shift, x, y);
-            // Raise original event.
-            parent.RaiseOnMouseDownEvent(parent, e);
+            parent.RaiseOnMouseDownEvent(parent, new AxSCANNERLib._DScannerEvents_MouseDownEvent(button, shift, x, y));
         }
 
         /// <summary>
         /// Delegates DblClick event
         /// </summary>
         public virtual void DblClick() {
-            // Wrap original args into ActiveX independent event args class.
-            System.EventArgs e = new System.EventArgs();
-            // Raise original event.
-            parent.RaiseOnDblClick(parent, e);
+            parent.RaiseOnDblClick(parent, new System.EventArgs());
         }
 
         /// <summary>
         /// Delegates Click event
         /// </summary>
         public virtual void Click() {
-            // Wrap original args into ActiveX independent event args class.
-            System.EventArgs e = new System.EventArgs();
-            // Raise original event.
-            parent.RaiseOnClickEvent(parent, e);
+            parent.RaiseOnClickEvent(parent, new System.EventArgs());
         }
     }
 }
